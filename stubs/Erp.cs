@@ -227,7 +227,8 @@ namespace Erp.Proxy.Proc
         {
             string company = (string)param["ProcessCompany"], processID = (string)param["ProcessID"];
             if (!CompanyRows(tables, "ProcessSet", company).Any(row => (string)row["ProcessID"] == processID))
-                throw new BusinessObjectException($"Process set '{processID}' of company '{company}' is not defined.");
+                throw new BusinessObjectException(processID == "" ? "The parameters name no process set: open the screen from one."
+                    : $"Process set '{processID}' of company '{company}' is not defined.");
             return CompanyRows(tables, "ProcessTask", company).Where(row => (string)row["ProcessID"] == processID).ToList();
         }
 

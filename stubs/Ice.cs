@@ -327,6 +327,8 @@ namespace Ice.Lib.Framework
         {
             bound.Add((control, column));
             control.Leave += (s, e) => Store(control, column);
+            if (control is ComboBox combo)
+                combo.SelectionChangeCommitted += (s, e) => Store(control, column);
             (control as EpiUltraCombo)?.OnBound(Trans);
         }
 
@@ -373,12 +375,13 @@ namespace Ice.Lib.Framework
         {
             if (control is CheckBox box)
                 box.Checked = value is bool isChecked && isChecked;
-            else if (control is ComboBox combo && combo.DropDownStyle == ComboBoxStyle.DropDownList)
+            else if (control is ComboBox combo)
             {
-                if (value == null)
-                    combo.SelectedIndex = -1;
-                else
+                combo.SelectedIndex = -1;
+                if (value != null)
                     combo.SelectedValue = value;
+                if (combo.DropDownStyle != ComboBoxStyle.DropDownList)
+                    combo.Text = Convert.ToString(value);
             }
             else
                 control.Text = Convert.ToString(value);

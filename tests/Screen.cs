@@ -40,10 +40,16 @@ sealed class Screen : IDisposable
     /// <summary>Types into the field and leaves it, as the user does.</summary>
     public void Type(string name, string text)
     {
-        Control field = Find<Control>(name);
-        field.Text = text;
-        typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(field, new object[] { EventArgs.Empty });
+        Find<Control>(name).Text = text;
+        Leave(name);
     }
+
+    public void Leave(string name) =>
+        typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find<Control>(name), new object[] { EventArgs.Empty });
+
+    public string Status => Form.Controls.OfType<StatusStrip>().Single().Items[0].Text;
+
+    public DataRow[] Tasks => Server.Tables["SysTask"].Select();
 
     public ToolStripItem Tool(string key) => Items(Form.Controls.Find("MainMenu", true).Concat(Form.Controls.Find("Standard Tools", true))
         .Cast<ToolStrip>().SelectMany(strip => strip.Items.Cast<ToolStripItem>())).First(item => item.Name == key);
