@@ -3,7 +3,8 @@ using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using Ice.Lib.Framework;
+using Erp.UI.Proc.RenumberJournalsProc;
+using Infragistics.Win.UltraWinToolbars;
 using Xunit;
 
 public class ScreenTests
@@ -20,7 +21,9 @@ public class ScreenTests
             Assert.True(screen.Tool("GenerateTool").Available);
             Assert.True(screen.Tool("ClearTool").Available);
             Assert.Equal("Save &Process Task", screen.Tool("ProcessTool").Text);
-            Assert.Throws<InvalidOperationException>(() => screen.Tool("PrintTool"));
+            UltraToolbarsManager toolbars = (UltraToolbarsManager)typeof(ProcedureForm).GetField("baseToolbarsManager", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(screen.Form);
+            Assert.False(toolbars.Tools["PrintTool"].SharedProps.Visible);
+            Assert.False(toolbars.Tools["PrintPreviewTool"].SharedProps.Visible);
             Assert.Equal("", screen.Find<Control>("glBookCombo").Text);
             Assert.Equal("2026", screen.Find<TextBox>("txtYear").Text);
             Assert.Equal("12", screen.Find<TextBox>("txtEndingPeriod").Text);
