@@ -186,7 +186,6 @@ namespace Ice.Lib.Framework
         public enum NotifyType { Initialize }
 
         readonly object sender;
-        TransactionEvent currentEvent;
         internal readonly Dictionary<string, EpiDataView> Views = new Dictionary<string, EpiDataView>();
 
         public EpiTransaction(object sender) { this.sender = sender; }
@@ -203,7 +202,6 @@ namespace Ice.Lib.Framework
         protected void loadEpiDataView(EpiDataView view, string name, DataTable table, bool isReportParams)
         {
             view.Trans = this;
-            view.ViewName = name;
             view.dataView = new DataView(table);
             view.dataView.ListChanged += (s, e) => view.Refresh();
             Views[name] = view;
@@ -218,7 +216,8 @@ namespace Ice.Lib.Framework
             return restore;
         }
 
-        public void SetCurrentEvent(TransactionEvent transactionEvent) { currentEvent = transactionEvent; }
+        /// <summary>Where the host tells its listeners what the transaction is doing; this host has none.</summary>
+        public void SetCurrentEvent(TransactionEvent transactionEvent) { }
 
         protected virtual void OnButtonClick(string EpiBinding) { }
 
@@ -309,7 +308,6 @@ namespace Ice.Lib.Framework
     {
         public DataView dataView;
         internal EpiTransaction Trans;
-        internal string ViewName;
         readonly List<(Control Control, string Column)> bound = new List<(Control, string)>();
         readonly List<RowRule> rules = new List<RowRule>();
 
