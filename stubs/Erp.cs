@@ -190,7 +190,7 @@ namespace Erp.Proxy.Proc
             DataRow param = Param(ds);
             List<DataRow> tasks = ProcessTasks(tables, param);
             if ((int)param["ProcessTaskNum"] == 0)
-                param["ProcessTaskNum"] = tasks.Select(row => (int)row["TaskNum"]).DefaultIfEmpty().Max() + 1;
+                param["ProcessTaskNum"] = NextTaskNum(tasks);
             DataRow task = tasks.FirstOrDefault(row => (int)row["TaskNum"] == (int)param["ProcessTaskNum"]);
             if (task == null)
                 task = tables.Tables["ProcessTask"].Rows.Add(param["ProcessCompany"], param["ProcessID"], param["ProcessTaskNum"]);
@@ -216,6 +216,8 @@ namespace Erp.Proxy.Proc
 
         static IEnumerable<DataRow> CompanyRows(DataSet tables, string table, string company) => ServerData.CompanyRows(tables.Tables[table], company);
 
+        static int NextTaskNum(IEnumerable<DataRow> tasks) => tasks.Select(row => (int)row["TaskNum"]).DefaultIfEmpty().Max() + 1;
+
         static RenumberJournalsDataSet Read(string xml)
         {
             RenumberJournalsDataSet ds = new RenumberJournalsDataSet();
@@ -238,8 +240,7 @@ namespace Erp.Proxy.Proc
             DataRow param = Param(ds);
             Validate(tables, param);
             DataTable tasks = tables.Tables["SysTask"];
-            int taskNum = tasks.Rows.Cast<DataRow>().Select(row => (int)row["TaskNum"]).DefaultIfEmpty().Max() + 1;
-            tasks.Rows.Add(taskNum, Session.CompanyID, agentID, agentSchedNum, param["RecurringTask"], programName,
+            tasks.Rows.Add(NextTaskNum(tasks.Rows.Cast<DataRow>()), Session.CompanyID, agentID, agentSchedNum, param["RecurringTask"], programName,
                 agentSchedNum == 0 ? "Complete" : "Scheduled", ds.GetXml());
             ServerData.Save(Session, tables);
         }
