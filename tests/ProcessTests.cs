@@ -1,6 +1,7 @@
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using Erp.Adapters;
 using Ice.Common;
 using Ice.Lib.Searches;
 using Ice.UI.FormFunctions;
@@ -55,6 +56,10 @@ public class ProcessTests
                 Assert.Equal("REPORTING", second.Find<Control>("glBookCombo").Text);
                 Assert.True(second.Find<CheckBox>("chkRecurring").Checked);
                 Assert.False(second.Find<ComboBox>("cboSchedule").Enabled);
+                RenumberJournalsProcAdapter empty = new RenumberJournalsProcAdapter(second.Trans);
+                empty.BOConnect();
+                empty.GetParamsFromAgent(submitted.agentID, submitted.angetSchedNum, submitted.agentTaskNum);
+                Assert.Equal("REPORTING", empty.ProcData.RenumberJournalsParam.Rows[0]["Book"]);
             }
         }
     }

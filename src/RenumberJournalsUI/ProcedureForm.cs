@@ -782,9 +782,8 @@ namespace Erp.UI.Proc.RenumberJournalsProc
                         if (this.trans.ValidateParam())
                         {
                             submittedOk = true;
+                            this.trans.RunDirect("Generate");
                         }
-
-                        this.trans.RunDirect("Generate");
                     }
 
                     this.trans.PushDisposableStatusText(Ice.Lib.Framework.EpiString.GetString("SubmitProcess"), true);

@@ -125,8 +125,8 @@ namespace Erp.Adapters
                 if (this.procData.RenumberJournalsParam.Count > 0)
                 {
                     this.procData.Clear();
-                    this.procData.Merge(tmpDataSet, false, MissingSchemaAction.Ignore);
                 }
+                this.procData.Merge(tmpDataSet, false, MissingSchemaAction.Ignore);
             }
             catch
             {
@@ -301,8 +301,9 @@ namespace Erp.Adapters
                 this.procBO.PreValidateParam(this.procData);
                 ret = true;
             }
-            catch
+            catch (Exception pExc)
             {
+                ExceptionBox.Show(pExc);
             }
             return ret;
         }
