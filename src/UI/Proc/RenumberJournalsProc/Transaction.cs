@@ -164,10 +164,10 @@ namespace Erp.UI.Proc.RenumberJournalsProc
              return adapter.ValidateParam();  
         }
 
-        protected override void adapterSubmitToAgent(string agentID, long angetSchedNum, int agentTaskNum)
+        protected override void adapterSubmitToAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
             if (preSubmit())
-                adapter.SubmitToAgent(agentID, angetSchedNum, agentTaskNum);
+                adapter.SubmitToAgent(agentID, agentSchedNum, agentTaskNum);
         }
 
         private bool preSubmit()
@@ -175,9 +175,9 @@ namespace Erp.UI.Proc.RenumberJournalsProc
                 return true;
         } 
 
-        protected override void adapterGetParamsFromAgent(string agentID, long angetSchedNum, int agentTaskNum)
+        protected override void adapterGetParamsFromAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
-            adapter.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
+            adapter.GetParamsFromAgent(agentID, agentSchedNum, agentTaskNum);
         }
         
         protected override void adapterClearDataSets()
