@@ -803,13 +803,11 @@ namespace Erp.UI.Proc.RenumberJournalsProc
 
         protected override void OnFormLoad()
         {
-            System.Drawing.Image submitImage = Ice.Lib.EpiUIImages.GetImage("InternalAction");
             Infragistics.Win.Appearance submitAppearance = new Infragistics.Win.Appearance(); 
-            submitAppearance.Image = submitImage;
+            submitAppearance.Image = Ice.Lib.EpiUIImages.GetImage("InternalAction");
 
-            System.Drawing.Image processImage = Ice.Lib.EpiUIImages.GetImage("ExternalProcess");
             Infragistics.Win.Appearance processAppearance = new Infragistics.Win.Appearance(); 
-            processAppearance.Image = processImage; 
+            processAppearance.Image = Ice.Lib.EpiUIImages.GetImage("ExternalProcess"); 
         }
 
         protected override void OnFormLoaded()

@@ -132,8 +132,7 @@ namespace Erp.UI.Proc.RenumberJournalsProc
         
         private bool isDisableOpenBalanceJournals(object arg1, object arg2)
         {
-		    bool retVal = (this.ReportParmsView.HasRow == true ? !OpeningJournalSeqOne && (int)this.ReportParmsView.dataView[this.ReportParmsView.Row]["StartingFiscalPeriod"] > 1 : false);
-		    return retVal;
+		    return (this.ReportParmsView.HasRow == true ? !OpeningJournalSeqOne && (int)this.ReportParmsView.dataView[this.ReportParmsView.Row]["StartingFiscalPeriod"] > 1 : false);
         }
         
         protected override void OnButtonClick(string EpiBinding)
@@ -194,8 +193,7 @@ namespace Erp.UI.Proc.RenumberJournalsProc
         
         protected override bool adapterGetNewParameters()
         {
-            bool isOK = true;
-            isOK = adapter.GetNewParameters();
+            bool isOK = adapter.GetNewParameters();
             ReportParmsView.Notify(new EpiNotifyArgs(this, ReportParmsView.Row, EpiTransaction.NotifyType.Initialize));
             return isOK;
        }
